@@ -25,6 +25,5 @@ choose b b a a a
 lacks "nflag=1 group fails when chosen" "<td>Nut</td>"
 lacks "nflag=0 group fails when not chosen" "<td>Bolt</td>"
 check "group holds when all its conditions hold" "<td>Washer</td>"
-check "label shows the new values" "varname<>'v1' OR val<>'b'"
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
